@@ -1,0 +1,12 @@
+namespace BRITETO.ProvideBase
+{
+    public enum ProfileChangeType
+    {
+        Name,
+        ReadOnly,
+        SetValue,
+        RemoveEntry,
+        RemoveSection,
+        Other
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRITETO.ProvideBase
+{
+    /// <summary>
+    /// processing the profile changing event
+    /// </summary>
+    public delegate void ProfileChangingHandler(object sender, ProfileChangingArgs e);
+}
