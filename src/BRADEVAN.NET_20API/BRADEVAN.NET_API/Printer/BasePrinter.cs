@@ -45,7 +45,7 @@ namespace BRITETO.Printer
         /// </summary>
         /// <param name="command">command</param>
         /// <returns>command data, null if the command has no data</returns>
-        protected virtual byte[] GetCommandData(Command command)
+        protected byte[] GetCommandData(Command command)
         {
             switch (command)
             {
