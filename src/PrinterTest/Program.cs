@@ -15,7 +15,7 @@ namespace BRITETO.PrinterTest
         /// </summary>
         public static int Main(string[] args)
         {
-            if (args.Length < 2)
+            if (args.Length < 2 || !Enum.IsDefined(typeof(OemCompany), args[0]))
             {
                 Console.WriteLine("Usage: PrinterTest.exe <OemCompany> <model> [keycode ...]");
                 return 1;

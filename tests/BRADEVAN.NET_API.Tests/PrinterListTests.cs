@@ -80,5 +80,20 @@ namespace BRITETO.Tests
                 "Printer: TP805", "Cutter: yes", "Images (2):", "  A1", "  B2", "" });
             Assert.Equal(expected, output.ToString());
         }
+
+        [Fact]
+        public void ExampleRefusesCompanyNotInOemCompany()
+        {
+            TextWriter console = Console.Out;
+            Console.SetOut(new StringWriter());
+            try
+            {
+                Assert.Equal(1, BRITETO.PrinterTest.Program.Main(new string[] { "Debug", "TP805" }));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+        }
     }
 }
