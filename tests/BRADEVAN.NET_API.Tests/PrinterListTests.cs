@@ -47,6 +47,17 @@ namespace BRITETO.Tests
         }
 
         [Fact]
+        public void GlobalConstNamesTheModelsOfTheCompanyLists()
+        {
+            foreach (OemCompany company in new OemCompany[] { OemCompany.LORROZA, OemCompany.Lorvitec })
+            {
+                Standard.company = company;
+                foreach (string model in PrinterUtility.GetSupportPrinterList())
+                    Assert.Contains(model, GlobalConst.TP80_ParameterSetting.Split(','));
+            }
+        }
+
+        [Fact]
         public void SetPrinterListReplacesComboBoxItems()
         {
             Standard.company = OemCompany.WELTANEX;

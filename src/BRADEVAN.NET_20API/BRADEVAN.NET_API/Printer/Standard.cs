@@ -37,7 +37,7 @@ namespace BRITETO.Printer
 
         internal static readonly string[] AlritecSupportPrinterList = new string[] { "WT-810", "WT-820" };
 
-        internal static readonly string[] LORROZASupportPrinterList = new string[] { "LORROZA 310D" };
+        internal static readonly string[] LORROZASupportPrinterList = new string[] { "ZUMA 310D" };
 
         internal static readonly string[] MKTSupportPrinterList = new string[] 
         { 
@@ -45,7 +45,7 @@ namespace BRITETO.Printer
             "L-2", "L-3", "M-1", "M-2", "M-3", "M-5", "M-6", "M-8" 
         };
 
-        internal static readonly string[] LorvitecSupportPrinterList = new string[] { "LORVITEC i9", "LORVITEC i7" };
+        internal static readonly string[] LorvitecSupportPrinterList = new string[] { "ELGIN i9", "ELGIN i7" };
 
         internal static readonly string[] LORVITEC_106SupportPrinterList = new string[] { "LORVITEC L42 PRO" };
 
