@@ -47,7 +47,7 @@ namespace BRITETO.Printer
         {
             obj.Items.Clear();
 
-            System.Collections.Generic.List<byte[]> imagelist = printer.GetImageList();
+            List<byte[]> imagelist = printer.GetImageList();
             foreach (byte[] img in imagelist)
                 obj.Items.Add(((char)img[0]).ToString() + ((char)img[1]).ToString());
         }
