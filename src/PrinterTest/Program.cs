@@ -32,8 +32,8 @@ namespace BRITETO.PrinterTest
 
             BasePrinter printer = PrinterUtility.CreatePrinterObject(args[1]);
             Console.WriteLine("Printer: " + printer.ModelName);
-            bool haveCuter = ("," + GlobalConst.HaveCuter).IndexOf("," + printer.ModelName + ",", StringComparison.Ordinal) >= 0;
-            Console.WriteLine("Cutter: " + (haveCuter ? "yes" : "no"));
+            bool haveCutter = ("," + GlobalConst.HaveCuter).IndexOf("," + printer.ModelName + ",", StringComparison.Ordinal) >= 0;
+            Console.WriteLine("Cutter: " + (haveCutter ? "yes" : "no"));
 
             string[] keyCodes = new string[args.Length - 2];
             Array.Copy(args, 2, keyCodes, 0, keyCodes.Length);
